@@ -127,14 +127,19 @@ namespace eltevo.net.Stallkarte
 
         private void ReadStammXML()
         {
+            // The combo selects the first farm while the rows are read, which sets inbetriebID.
+            // The callers select the ID held before, so it is kept.
+            int inbetriebIDBefore = this.inbetriebID;
             try
             {
                 this.stammdaten.ReadXml(this.stFileStammXml);
+                this.inbetriebID = inbetriebIDBefore;
             }
             catch (Exception ex)
             {
                 // A failed read, for example on first start without a file, writes the current set
-                // out so the file exists afterwards.
+                // out, in a folder made first, so the file exists afterwards.
+                Directory.CreateDirectory(this.stPfadUserSettings);
                 this.SaveStammXML();
 
                 string.Format("Fehler beim lesen der Stammdaten.\n{0}", ex.Message);
