@@ -32,9 +32,9 @@ namespace Microsoft.Reporting.WinForms
             this.Value = value;
         }
 
-        public string Name { get; set; }
+        public string Name { get; private set; }
 
-        public object Value { get; set; }
+        public object Value { get; private set; }
     }
 
     public class LocalReport : IDisposable
@@ -69,17 +69,15 @@ namespace Microsoft.Reporting.WinForms
             }
 
             XElement info = XElement.Parse(deviceInfo);
-            float width = Inches(info, "PageWidth", 8.5f) * Dpi;
-            float height = Inches(info, "PageHeight", 11f) * Dpi;
-            float top = Inches(info, "MarginTop", 0f) * Dpi;
-            float left = Inches(info, "MarginLeft", 0f) * Dpi;
-            float right = width - Inches(info, "MarginRight", 0f) * Dpi;
-            float bottom = height - Inches(info, "MarginBottom", 0f) * Dpi;
+            float width = Inches(info, "PageWidth");
+            float height = Inches(info, "PageHeight");
+            float top = Inches(info, "MarginTop");
+            float left = Inches(info, "MarginLeft");
+            float right = width - Inches(info, "MarginRight");
+            float bottom = height - Inches(info, "MarginBottom");
 
-            IListSource listSource = source.Value as IListSource;
-            IEnumerable rows = listSource != null ? listSource.GetList() : (IEnumerable)source.Value;
             int page = 0;
-            foreach (object row in rows)
+            foreach (object row in (IEnumerable)source.Value)
             {
                 PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(row);
                 using (Bitmap bitmap = new Bitmap((int)width, (int)height))
@@ -93,9 +91,9 @@ namespace Microsoft.Reporting.WinForms
                     foreach (var field in fields)
                     {
                         PropertyDescriptor property = properties[field.DataField];
-                        object value = property == null ? null : property.GetValue(row);
+                        object value = property.GetValue(row);
                         byte[] bytes = value as byte[];
-                        if (property != null && property.PropertyType == typeof(byte[]))
+                        if (property.PropertyType == typeof(byte[]))
                         {
                             if (bytes == null)
                             {
@@ -130,18 +128,12 @@ namespace Microsoft.Reporting.WinForms
         }
 
         /// <summary>
-        /// A size of the device info, such as 8.27in or 21cm, in inches.
+        /// A size of the device info, such as 8.27in, in pixels of the page.
         /// </summary>
-        private static float Inches(XElement info, string name, float fallback)
+        private static float Inches(XElement info, string name)
         {
-            string text = (string)info.Element(name);
-            if (text == null)
-            {
-                return fallback;
-            }
-
-            float divisor = text.EndsWith("cm") ? 2.54f : text.EndsWith("mm") ? 25.4f : 1f;
-            return float.Parse(text.Substring(0, text.Length - 2), CultureInfo.InvariantCulture) / divisor;
+            string text = info.Element(name).Value;
+            return float.Parse(text.Substring(0, text.Length - 2), CultureInfo.InvariantCulture) * Dpi;
         }
     }
 }

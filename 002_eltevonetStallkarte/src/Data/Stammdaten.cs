@@ -44,11 +44,6 @@ namespace eltevo.net.Stallkarte.Data
                 this.EndInit();
             }
 
-            protected override DataTable CreateInstance()
-            {
-                return new BetriebeDataTable();
-            }
-
             private void InitClass()
             {
                 DataColumn columnID = this.Columns.Add("ID", typeof(int));
