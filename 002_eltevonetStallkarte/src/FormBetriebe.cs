@@ -11,7 +11,8 @@ namespace eltevo.net.Stallkarte
     {
         private string stFileStammXml;
 
-        /// <param name="stFileStammXml">Stammdaten.xml, read when it exists and written on OK.</param>
+        /// <param name="stFileStammXml">Stammdaten.xml, read when it exists and written on OK. A file
+        /// that can't be read is told of, and the dialog shows what was read of it.</param>
         public FormBetriebe(string stFileStammXml)
         {
             InitializeComponent();
@@ -19,7 +20,14 @@ namespace eltevo.net.Stallkarte
             this.stFileStammXml = stFileStammXml;
             if (File.Exists(this.stFileStammXml))
             {
-                this.stammdaten.ReadXml(this.stFileStammXml);
+                try
+                {
+                    this.stammdaten.ReadXml(this.stFileStammXml);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(string.Format("Fehler beim lesen der Stammdaten.\n{0}", ex.Message));
+                }
             }
         }
 

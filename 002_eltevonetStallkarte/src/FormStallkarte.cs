@@ -137,12 +137,18 @@ namespace eltevo.net.Stallkarte
             }
             catch (Exception ex)
             {
-                // A failed read, for example on first start without a file, writes the current set
-                // out, in a folder made first, so the file exists afterwards.
-                Directory.CreateDirectory(this.stPfadUserSettings);
-                this.SaveStammXML();
-
-                string.Format("Fehler beim lesen der Stammdaten.\n{0}", ex.Message);
+                // On first start, without a file, the current set is written out, in a folder made
+                // first, so the file exists afterwards. A file that exists but can't be read is
+                // kept as it is and the user is told.
+                if (!File.Exists(this.stFileStammXml))
+                {
+                    Directory.CreateDirectory(this.stPfadUserSettings);
+                    this.SaveStammXML();
+                }
+                else
+                {
+                    MessageBox.Show(string.Format("Fehler beim lesen der Stammdaten.\n{0}", ex.Message));
+                }
             }
         }
 
@@ -295,7 +301,9 @@ namespace eltevo.net.Stallkarte
                 // The folder of the chosen file becomes the start folder for the next dialog and
                 // is saved on exit.
                 this.stPfadBilder = Directory.GetParent(dlg.FileName).FullName;
+                Image imageBefore = pb.Image;
                 pb.Image = Image.FromFile(dlg.FileName);
+                imageBefore?.Dispose();
             }
         }
 
@@ -393,8 +401,11 @@ namespace eltevo.net.Stallkarte
             this.maskedTextBoxR8.Text = string.Empty;
 
 
+            Image bild1 = this.pictureBoxBild1.Image, bild2 = this.pictureBoxBild2.Image;
             this.pictureBoxBild1.Image = null;
             this.pictureBoxBild2.Image = null;
+            bild1?.Dispose();
+            bild2?.Dispose();
         }
 
         private void buttonPrint_Click(object sender, EventArgs e)

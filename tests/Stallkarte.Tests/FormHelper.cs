@@ -36,6 +36,19 @@ namespace Stallkarte.Tests
             return form;
         }
 
+        /// <summary>
+        /// Runs the action while a timer closes the message that it shows, as the user's OK does.
+        /// </summary>
+        public static void CloseMessage(Action action)
+        {
+            using (Timer closeMessage = new Timer { Interval = 200 })
+            {
+                closeMessage.Tick += (sender, e) => Application.OpenForms[Application.OpenForms.Count - 1].Close();
+                closeMessage.Start();
+                action();
+            }
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

@@ -18,21 +18,29 @@ namespace Stallkarte.Tests
         public void FirstStartWritesEmptyStammdatenAndShowsTheCopyright()
         {
             string config = NewConfigHome();
+            string file = Path.Combine(config, "ELTEVO", "Stallkarte", "Stammdaten.xml");
             using (FormStallkarte form = Open())
             {
                 Stammdaten written = new Stammdaten();
-                written.ReadXml(Path.Combine(config, "ELTEVO", "Stallkarte", "Stammdaten.xml"));
+                written.ReadXml(file);
 
                 Assert.Empty(written.Betriebe.Rows);
                 Assert.Equal(typeof(FormStallkarte).Assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright,
                     Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
             }
+
+            // A farm list cut off in the middle stays as it is; the message about it is closed.
+            string damaged = "<Stammdaten><Betriebe><ID>1</ID><Name1>Hof A</Name1></Betriebe><Betriebe><ID>2</ID>";
+            File.WriteAllText(file, damaged);
+            CloseMessage(() => Open().Dispose());
+
+            Assert.Equal(damaged, File.ReadAllText(file));
         }
 
         [Fact]
         public void FarmsSavedByTheDialogAreListedWithTheirNames()
         {
-            NewConfigHome();
+            string config = NewConfigHome();
             using (FormStallkarte first = Open())
             using (FormBetriebe dialog = new FormBetriebe(Get<string>(first, "stFileStammXml")))
             {
@@ -61,6 +69,18 @@ namespace Stallkarte.Tests
                 Assert.Equal("Hof B Weg", Get<TextBox>(form, "textBoxBetrieb2").Text);
                 Assert.Equal("Hof B Ort", Get<TextBox>(form, "textBoxBetrieb3").Text);
             }
+
+            // A farm list cut off in the middle still opens the dialog, with the farm read of it.
+            string file = Path.Combine(config, "ELTEVO", "Stallkarte", "Stammdaten.xml");
+            string saved = File.ReadAllText(file);
+            File.WriteAllText(file, saved.Substring(0, saved.IndexOf("Hof B")));
+            CloseMessage(() =>
+            {
+                using (FormBetriebe dialog = new FormBetriebe(file))
+                {
+                    Assert.Equal("Hof A", Get<Stammdaten>(dialog, "stammdaten").Betriebe.Rows[0]["Name1"]);
+                }
+            });
         }
 
         [Fact]
