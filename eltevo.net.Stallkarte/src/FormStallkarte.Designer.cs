@@ -51,8 +51,8 @@ namespace eltevo.net.Stallkarte
             this.groupBoxTier = new System.Windows.Forms.GroupBox();
             this.textBoxRasse = new System.Windows.Forms.TextBox();
             this.textBoxGeboren = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelRasse = new System.Windows.Forms.Label();
+            this.labelGeboren = new System.Windows.Forms.Label();
             this.textBoxName = new System.Windows.Forms.TextBox();
             this.labelName = new System.Windows.Forms.Label();
             this.textBoxStallNr = new System.Windows.Forms.TextBox();
@@ -301,8 +301,8 @@ namespace eltevo.net.Stallkarte
             // 
             this.groupBoxTier.Controls.Add(this.textBoxRasse);
             this.groupBoxTier.Controls.Add(this.textBoxGeboren);
-            this.groupBoxTier.Controls.Add(this.label3);
-            this.groupBoxTier.Controls.Add(this.label2);
+            this.groupBoxTier.Controls.Add(this.labelRasse);
+            this.groupBoxTier.Controls.Add(this.labelGeboren);
             this.groupBoxTier.Controls.Add(this.textBoxName);
             this.groupBoxTier.Controls.Add(this.labelName);
             this.groupBoxTier.Controls.Add(this.textBoxStallNr);
@@ -328,27 +328,27 @@ namespace eltevo.net.Stallkarte
             this.textBoxGeboren.Size = new System.Drawing.Size(178, 20);
             this.textBoxGeboren.TabIndex = 2;
             // 
-            // label3
+            // labelRasse
             // 
-            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(77, 95);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(40, 13);
-            this.label3.TabIndex = 7;
-            this.label3.Text = "Rasse:";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.labelRasse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelRasse.AutoSize = true;
+            this.labelRasse.Location = new System.Drawing.Point(77, 95);
+            this.labelRasse.Name = "labelRasse";
+            this.labelRasse.Size = new System.Drawing.Size(40, 13);
+            this.labelRasse.TabIndex = 7;
+            this.labelRasse.Text = "Rasse:";
+            this.labelRasse.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // label2
+            // labelGeboren
             // 
-            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(70, 69);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(49, 13);
-            this.label2.TabIndex = 4;
-            this.label2.Text = "geboren:";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.labelGeboren.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelGeboren.AutoSize = true;
+            this.labelGeboren.Location = new System.Drawing.Point(70, 69);
+            this.labelGeboren.Name = "labelGeboren";
+            this.labelGeboren.Size = new System.Drawing.Size(49, 13);
+            this.labelGeboren.TabIndex = 4;
+            this.labelGeboren.Text = "geboren:";
+            this.labelGeboren.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // textBoxName
             // 
@@ -757,8 +757,8 @@ namespace eltevo.net.Stallkarte
         private System.Windows.Forms.MaskedTextBox maskedTextBoxR3;
         private System.Windows.Forms.MaskedTextBox maskedTextBoxR2;
         private System.Windows.Forms.Label labelLOM6;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelRasse;
+        private System.Windows.Forms.Label labelGeboren;
         private System.Windows.Forms.TextBox textBoxName;
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.TextBox textBoxStallNr;

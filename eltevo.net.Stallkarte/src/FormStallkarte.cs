@@ -28,7 +28,7 @@ namespace eltevo.net.Stallkarte
         /// </summary>
         private int inbetriebID;
 
-        private int inMaginTop;
+        private int inMarginTop;
         private int inMarginLeft;
         private int inMarginRight;
         private int inMarginBottom;
@@ -92,7 +92,7 @@ namespace eltevo.net.Stallkarte
         {
             try
             {
-                this.inMaginTop = eltevo.net.Stallkarte.Properties.Settings.Default.MarginTopInch100;
+                this.inMarginTop = eltevo.net.Stallkarte.Properties.Settings.Default.MarginTopInch100;
                 this.inMarginLeft = eltevo.net.Stallkarte.Properties.Settings.Default.MarginLeftInch100;
                 this.boLandscape = eltevo.net.Stallkarte.Properties.Settings.Default.QuerFormat;
                 this.stPfadBilder = eltevo.net.Stallkarte.Properties.Settings.Default.PfadBilder;
@@ -174,14 +174,14 @@ namespace eltevo.net.Stallkarte
         /// Built once and then reused. After the page setup dialog, the instance stored there is
         /// returned instead. Margins are in hundredths of an inch, as PageSettings uses.
         /// </summary>
-        private System.Drawing.Printing.PageSettings pageSettings_()
+        private System.Drawing.Printing.PageSettings GetPageSettings()
         {
             if (this.pageSettings == null)
             {
                 this.pageSettings = new System.Drawing.Printing.PageSettings();
                 this.pageSettings.PaperSource = Properties.Settings.Default.PaperSource;
                 this.pageSettings.Landscape = this.boLandscape;
-                this.pageSettings.Margins.Top = this.inMaginTop;
+                this.pageSettings.Margins.Top = this.inMarginTop;
                 this.pageSettings.Margins.Left = this.inMarginLeft;
                 this.pageSettings.Margins.Right = this.inMarginRight;
                 this.pageSettings.Margins.Bottom = this.inMarginBottom;
@@ -193,7 +193,7 @@ namespace eltevo.net.Stallkarte
         /// <summary>
         /// Report files are expected in a Reports folder beside the executable.
         /// </summary>
-        private string setReportPath(string stReportName)
+        private string GetReportPath(string stReportName)
         {
             return Application.StartupPath + @"\Reports\" + stReportName;
         }
@@ -348,7 +348,7 @@ namespace eltevo.net.Stallkarte
 
             // Gives the dialog the current settings, creating them from the stored values on first
             // use.
-            this.pageSettings = this.pageSettings_();
+            this.pageSettings = this.GetPageSettings();
             dlg.PageSettings = this.pageSettings;
             
             if (dlg.ShowDialog() == DialogResult.OK)
@@ -420,11 +420,11 @@ namespace eltevo.net.Stallkarte
                 // Stallkarte1.rdlc.
                 if (!this.dtTier[0].IsBild1Null() && !this.dtTier[0].IsBild2Null())
                 {
-                    this.stReportPath = this.setReportPath("Stallkarte2.rdlc");
+                    this.stReportPath = this.GetReportPath("Stallkarte2.rdlc");
                 }
                 else
                 {
-                    this.stReportPath = this.setReportPath("Stallkarte1.rdlc");
+                    this.stReportPath = this.GetReportPath("Stallkarte1.rdlc");
                 }
 
                 using (Microsoft.Reporting.WinForms.LocalReport lr = new Microsoft.Reporting.WinForms.LocalReport())
@@ -436,7 +436,7 @@ namespace eltevo.net.Stallkarte
 
                     using (PrintReport pr = new PrintReport())
                     {
-                        this.pageSettings = this.pageSettings_();
+                        this.pageSettings = this.GetPageSettings();
 
                         // The report is printed through the print document, so landscape and
                         // margins are copied onto its defaults before Run.
