@@ -160,9 +160,7 @@ namespace eltevo.net.Stallkarte
             }
             catch (Exception ex)
             {
-                string strError = string.Format("Fehler beim speichern der Stammdaten.\n{0}", ex.Message);
-
-                MessageBox.Show(strError);
+                MessageBox.Show(string.Format("Fehler beim speichern der Stammdaten.\n{0}", ex.Message));
             }
         }
 
