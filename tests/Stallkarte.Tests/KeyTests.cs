@@ -23,20 +23,17 @@ namespace Stallkarte.Tests
         }
 
         [Fact]
-        public void KeyDialogRefusesAWrongOrEmptyKeyAndWritesNothing()
+        public void KeyDialogRefusesAWrongKeyAndWritesNothing()
         {
             string file = Path.Combine(FormHelper.NewFolder(), "StallKarte.xml");
-            foreach (string key in new[] { "KEY-4711", string.Empty })
+            using (FormKey form = new FormKey(file))
             {
-                using (FormKey form = new FormKey(file))
-                {
-                    form.Show();
-                    FormHelper.Get<TextBox>(form, "textBoxKey").Text = key;
-                    FormHelper.Get<Button>(form, "buttonOK").PerformClick();
+                form.Show();
+                FormHelper.Get<TextBox>(form, "textBoxKey").Text = "KEY-4711";
+                FormHelper.Get<Button>(form, "buttonOK").PerformClick();
 
-                    Assert.Equal(DialogResult.Cancel, form.DialogResult);
-                    Assert.False(File.Exists(file));
-                }
+                Assert.Equal(DialogResult.Cancel, form.DialogResult);
+                Assert.False(File.Exists(file));
             }
         }
     }

@@ -7,7 +7,6 @@ namespace eltevo.net.Stallkarte.Data
     /// "Stallkarte_Tier" der beiden Berichte.
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Stallkarte : DataSet
     {
         private TierDataTable tableTier;

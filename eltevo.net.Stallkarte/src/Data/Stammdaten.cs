@@ -6,7 +6,6 @@ namespace eltevo.net.Stallkarte.Data
     /// Typisiertes DataSet der Stammdaten mit der Tabelle Betriebe, gespeichert als Stammdaten.xml.
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Stammdaten : DataSet
     {
         private BetriebeDataTable tableBetriebe;
@@ -49,7 +48,6 @@ namespace eltevo.net.Stallkarte.Data
                 DataColumn columnID = this.Columns.Add("ID", typeof(int));
                 columnID.AutoIncrement = true;
                 columnID.AutoIncrementSeed = 1;
-                columnID.AutoIncrementStep = 1;
                 columnID.AllowDBNull = false;
                 columnID.ReadOnly = true;
                 this.PrimaryKey = new DataColumn[] { columnID };
